@@ -211,7 +211,7 @@ public partial class FrmDayInfo : Form
         private void FrmDayInfo_Load(object sender, System.EventArgs e)
         {
             // Both values must be positive for shaping. RoundPos 1 passes Corner.None, 2 rounds
-            // the bottom corners and 3 the top. Any other value leaves the window rectangular. The
+            // the top corners and 3 the bottom. Any other value leaves the window rectangular. The
             // region uses Size at load time.
             if (RoundValue > 0 && RoundPos > 0)
             {

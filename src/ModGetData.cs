@@ -11,7 +11,7 @@ namespace MeteoControl
     [Microsoft.VisualBasic.CompilerServices.StandardModule]
     public sealed class ModGetData
     {
-        public static Meteo PMeteo = new Meteo();
+        public static ClassMeteo.Meteo PMeteo = new ClassMeteo.Meteo();
         /// <summary>
         /// Holds the latest search results; GetLatLon reads only the first match.
         /// </summary>
@@ -44,7 +44,7 @@ namespace MeteoControl
                     string response = new System.Text.UTF8Encoding().GetString(rawresponse);
 
                     Console.WriteLine(response);
-                    PMeteo = JsonConvert.DeserializeObject<Meteo>(response);
+                    PMeteo = JsonConvert.DeserializeObject<ClassMeteo.Meteo>(response);
                  }
                  return true;
             }
