@@ -22,30 +22,24 @@ namespace MeteoControl.Tests
         [Fact]
         public void ControlAndDetailWindowLoadAndPaint()
         {
-            using (var form = new Form())
-            using (var meteo = new Meteo())
+            Server.WithControl((meteo, host) =>
             {
-                form.Controls.Add(meteo);
-                form.Show();
                 meteo.Refresh();
                 Application.DoEvents();
                 Assert.NotNull(meteo.NowTemperature);
-            }
-            using (var info = new FrmDayInfo())
-            {
-                info.CreateControl();
-                Assert.NotNull(info.PictureBox_Vent.Image);
-            }
+                using (var info = new FrmDayInfo())
+                {
+                    info.CreateControl();
+                    Assert.NotNull(info.PictureBox_Vent.Image);
+                }
+            });
         }
 
         [Fact]
         public void EmptyApiKeyLeavesTheControlDisabledAndEmpty()
         {
-            using (var form = new Form())
-            using (var meteo = new Meteo())
+            Server.WithControl((meteo, host) =>
             {
-                form.Controls.Add(meteo);
-                form.Show();
                 meteo.CityAutoLocation = false;
                 meteo.CityName = "Paris";
                 meteo.APIKey = string.Empty;
@@ -54,7 +48,7 @@ namespace MeteoControl.Tests
                 Assert.Equal(string.Empty, meteo.NowTown);
                 Assert.Equal(string.Empty, meteo.NowTemperature);
                 Assert.Equal(string.Empty, meteo.NowHumidity);
-            }
+            });
         }
     }
 }
