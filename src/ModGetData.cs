@@ -37,7 +37,7 @@ namespace MeteoControl
                     // Minute-by-minute data is excluded, so only current, hourly and daily parts
                     // come back.
                     var rawresponse = client2.DownloadData(
-                        "https://api.openweathermap.org/data/2.5/onecall?lat=" + Lat + "&lon=" + Lon + "&exclude=minutely" + "&lang=" + Lang + "&units=" + UnitMeasure + "&appid=" + Clef);
+                        My.MySettingsProperty.Settings.WeatherUrl + "?lat=" + Lat + "&lon=" + Lon + "&exclude=minutely" + "&lang=" + Lang + "&units=" + UnitMeasure + "&appid=" + Clef);
 
                     // Bytes are decoded explicitly as UTF-8 so accented names in the chosen
                     // language survive.
@@ -67,7 +67,7 @@ namespace MeteoControl
                     wc.Headers.Add("user-agent", "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.2; .NET CLR 1.0.3705;)");
                     // Placeholders are swapped: {1} is latitude and {0} longitude, matching the
                     // argument order Lon, Lat.
-                    string url = string.Format("https://nominatim.openstreetmap.org/reverse?format=json&lat={1}&lon={0}&zoom=18&addressdetails=1", Lon, Lat);
+                    string url = string.Format("{2}reverse?format=json&lat={1}&lon={0}&zoom=18&addressdetails=1", Lon, Lat, My.MySettingsProperty.Settings.GeocodingUrl);
                     // Nominatim rejects requests without a user agent header.
                     using (Stream stream = wc.OpenRead(url))
                     {
@@ -116,7 +116,7 @@ namespace MeteoControl
               {
                     client.Headers.Add("user-agent", "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.2; .NET CLR 1.0.3705;)");
                     // Spaces become plus signs; other characters in Adress are not encoded.
-                    var url = string.Format("https://nominatim.openstreetmap.org/?format=json&limit=1&namedetails=1&q={0}&accept-language={1}",Adress.Replace(" ", "+"), Lang);
+                    var url = string.Format("{2}?format=json&limit=1&namedetails=1&q={0}&accept-language={1}",Adress.Replace(" ", "+"), Lang, My.MySettingsProperty.Settings.GeocodingUrl);
                     using (var stream = client.OpenRead(url))
                     {
                          using (var reader = new StreamReader(stream))

@@ -15,5 +15,27 @@ namespace MeteoControl
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.openweathermap.org/data/2.5/onecall")]
+        public string WeatherUrl
+        {
+            get
+            {
+                return ((string)(this["WeatherUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://nominatim.openstreetmap.org/")]
+        public string GeocodingUrl
+        {
+            get
+            {
+                return ((string)(this["GeocodingUrl"]));
+            }
+        }
     }
 }
