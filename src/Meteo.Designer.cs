@@ -1209,9 +1209,9 @@ namespace MeteoControl
             }
             else
             {
-                PictureBox_MeteoOne.Image = MeteoControlVariable.MeteoControlByteArrayToImage(MeteoControlVariable.MError);
+                PictureBox_MeteoOne.Image = MErrorMeteo is not null ? MErrorMeteo : MeteoControlVariable.MeteoControlByteArrayToImage(MeteoControlVariable.MError);
                 NextText.Enabled = false;
-                PictureBox_DayIco.Image = MeteoControlVariable.MeteoControlByteArrayToImage(MeteoControlVariable.MError);
+                PictureBox_DayIco.Image = MErrorMeteo is not null ? MErrorMeteo : MeteoControlVariable.MeteoControlByteArrayToImage(MeteoControlVariable.MError);
                 Panel_MultiDays.Controls.Clear();
             }
             Application.DoEvents();
