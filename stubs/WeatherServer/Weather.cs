@@ -98,7 +98,9 @@ static class Weather
         // Summer peaks around day 172 in the north and half a year later in the south.
         double season = Math.Cos(2 * Math.PI * (date.DayOfYear - 172) / 365.0) * (lat >= 0 ? 1 : -1);
         double daily = Math.Cos(2 * Math.PI * (solarHour - 15) / 24);
-        double tempC = 30 - 0.4 * Math.Abs(lat) + 0.17 * Math.Abs(lat) * season + 4 * daily;
+        // A slow swing over a few days stands for passing weather systems.
+        double tempC = 30 - 0.4 * Math.Abs(lat) + 0.17 * Math.Abs(lat) * season + 4 * daily
+            + 3 * Math.Sin(lat * 0.3 + lon * 0.2 + hours / 24 * 1.1);
         int humidity = Clamp(65 + 25 * Math.Sin(lat * 0.7 + lon * 0.3 + hours * 0.13) - 10 * daily, 10, 100);
         int pressure = (int)Math.Round(1013 + 12 * Math.Sin(lat * 0.5 - lon * 0.2 + hours / 24 * 0.9));
         int clouds = Clamp(50 + 55 * Math.Sin(lat * 1.3 + lon * 0.7 + hours * 0.21), 0, 100);
