@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -47,6 +48,15 @@ namespace MeteoControl.Tests
             if (error is not null)
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
+
+        /// <summary>
+        /// Raises the control's Click, as a click of the mouse on it does.
+        /// </summary>
+        public static void Click(Control target)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(target, new object[] { EventArgs.Empty });
+        }
     }
 
     internal static class Pump
@@ -82,8 +92,12 @@ namespace MeteoControl.Tests
         {
             MySettings.Default["WeatherUrl"] = "http://127.0.0.1:8765/data/2.5/onecall";
             MySettings.Default["GeocodingUrl"] = "http://127.0.0.1:8765/";
+            ModGetData.PMeteo = new ClassMeteo.Meteo();
             MeteoControlVariable.NwTown = string.Empty;
             MeteoControlVariable.NwIcone = string.Empty;
+            MeteoControlVariable.NwDescription = string.Empty;
+            MeteoControlVariable.NwHumidity = string.Empty;
+            MeteoControlVariable.NwTemp = string.Empty;
             MeteoControlVariable.InfoView = false;
         }
 
