@@ -109,8 +109,7 @@ public partial class ControlDays : UserControl
 			// 
 			// ControlDays
 			// 
-			this.AutoScaleDimensions = new System.Drawing.SizeF(6.0f, 13.0f);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.Controls.Add(this.PictureBox_Icone);
 			this.Controls.Add(this.Label_Temp);
 			this.Controls.Add(this.Panel_Vent);

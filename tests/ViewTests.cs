@@ -92,6 +92,7 @@ namespace MeteoControl.Tests
             {
                 control.DetailSeveralDays = true;
                 control.NbDaysView = Meteo.MultiViews.Day4;
+                control.Font = new Font(FontFamily.GenericSansSerif, 11f);
                 Fetch(control, "Dakar", Meteo.TypeView.SeveralDays);
                 Pump.Until(() => control.Panel_MultiDays.Controls.Count == 4);
                 for (int i = 0; i < 4; i++)
@@ -101,6 +102,8 @@ namespace MeteoControl.Tests
                     Assert.Equal(MeteoControlVariable.CalculDate(daily.dt).ToString("dddd d"), tile.MeteoDate);
                     Assert.Equal(daily.temp.day.ToString("0.0") + "°", tile.MeteoTemp);
                     Assert.True(tile.Panel_Vent.Visible);
+                    Assert.True(control.Panel_MultiDays.ClientRectangle.Contains(tile.Bounds));
+                    Assert.True(tile.ClientRectangle.Contains(tile.Panel_Vent.Bounds));
                     Assert.Equal((int)Math.Round(daily.wind_speed * 3.6) + " Km/H", tile.Label_Wind.Text);
                 }
             });
