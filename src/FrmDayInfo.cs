@@ -410,11 +410,14 @@ public partial class FrmDayInfo : Form
         /// <summary>
         /// Each tick redraws from the hidden PictureBox_Vent source, not from the last rotated
         /// frame, so the angle error never builds up. The offset swings from -6 to +6 degrees
-        /// around Sauve_Vent, and the bounds checks run after the draw.
+        /// around Sauve_Vent, and the bounds checks run after the draw. The frame it replaces is
+        /// disposed.
         /// </summary>
         private void Vent1_Tick(object sender, System.EventArgs e)
         {
+            Image OldVent = PictureBox_Vent1.Image;
             PictureBox_Vent1.Image = MeteoControlVariable.Rotation_Vent(PictureBox_Vent.Image, Sauve_Vent + Pos_Vent);
+            OldVent?.Dispose();
             if (Pos_Vent > 5)
             {
                 Add_Vent = -1;

@@ -1149,6 +1149,9 @@ namespace MeteoControl
                     case TypeView.SeveralDays:
                         if (ModGetData.PMeteo.daily is null)
                             break;
+                        // The tiles of the last paint are disposed, not only removed.
+                        while (Panel_MultiDays.Controls.Count > 0)
+                            Panel_MultiDays.Controls[0].Dispose();
                         Panel_MultiDays.Controls.Clear();
                         double nSize = (double)Panel_MultiDays.Width / (int)MNbDaysView;
                         int loopTo = (int)MNbDaysView - 1;

@@ -106,6 +106,10 @@ namespace MeteoControl.Tests
                     Assert.True(tile.ClientRectangle.Contains(tile.Panel_Vent.Bounds));
                     Assert.Equal((int)Math.Round(daily.wind_speed * 3.6) + " Km/H", tile.Label_Wind.Text);
                 }
+
+                var tiles = control.Panel_MultiDays.Controls.Cast<Control>().ToArray();
+                control.Refresh();
+                Assert.All(tiles, tile => Assert.True(tile.IsDisposed));
             });
         }
 
@@ -129,6 +133,10 @@ namespace MeteoControl.Tests
                 Assert.NotNull(info.PictureBox_Day7.Image);
                 Assert.False(info.Region.IsVisible(1, 1));
                 Assert.True(info.Region.IsVisible(info.Width / 2, 1));
+                Pump.Until(() => info.PictureBox_Vent1.Image is not null);
+                Image frame = info.PictureBox_Vent1.Image;
+                Pump.Until(() => info.PictureBox_Vent1.Image != frame);
+                Assert.Throws<ArgumentException>(() => frame.Width);
 
                 info.Button_Moins.PerformClick();
                 Assert.Equal(hourly[0].temp + "°", info.Label_Temp.Text);
