@@ -1020,18 +1020,15 @@ public partial class FrmDayInfo : Form
 		set
 		{
 			EventHandler value_Click = new EventHandler(FrmDayInfo_Click);
-			EventHandler value_Click1 = new EventHandler(FrmDayInfo_Click);
 			if (_Label_DewPoint != null)
 			{
 				_Label_DewPoint.Click -= value_Click;
-				_Label_DewPoint.Click -= value_Click1;
 			}
 
 			_Label_DewPoint = value;
 			if (_Label_DewPoint != null)
 			{
 				_Label_DewPoint.Click += value_Click;
-				_Label_DewPoint.Click += value_Click1;
 			}
 		}
 	}

@@ -313,7 +313,10 @@ namespace MeteoControl
                     }
                 }
                 else
+                {
+                    Watcher.Dispose();
                     Watcher = new GeoCoordinateWatcher();
+                }
             }
         }
 
@@ -490,7 +493,12 @@ namespace MeteoControl
         public int ViewDelay
         {
             get => MViewDelais;
-            set => MViewDelais = value;
+            set
+            {
+                MViewDelais = value;
+                if (MView == TypeView.OneDay)
+                    NextText.Interval = checked((int)MViewDelais * 1000);
+            }
         }
 
         [Category("View Window Detail")]
@@ -545,7 +553,7 @@ namespace MeteoControl
             get => checked((int)Math.Round(MRoundValue));
             set
             {
-                if (value > 41)
+                if (value > 40)
                     value = 40;
                 if (value < 0)
                     value = 0;
@@ -1095,7 +1103,7 @@ namespace MeteoControl
 
                 case TypeView.SeveralDays:
                     {
-                        PictureBox_DayIco.Visible = true;
+                        PictureBox_DayIco.Visible = false;
                         TableLayoutPanel_OneDay.Visible = false;
                         Panel_MultiDays.Visible = true;
                         Panel_MultiDays.Dock = DockStyle.Fill;
@@ -1130,7 +1138,7 @@ namespace MeteoControl
 
                 case TypeView.SeveralDays:
                     {
-                        PictureBox_DayIco.Visible = true;
+                        PictureBox_DayIco.Visible = false;
                         TableLayoutPanel_OneDay.Visible = false;
                         Panel_MultiDays.Visible = true;
                         Panel_MultiDays.Dock = DockStyle.Fill;
@@ -1592,6 +1600,7 @@ namespace MeteoControl
                     if (Background_Meteo.IsBusy == false)
                         Background_Meteo.RunWorkerAsync();
                     Watcher.Dispose();
+                    Watcher = new GeoCoordinateWatcher();
                     TestGPS = false;
                 }
             }

@@ -98,7 +98,9 @@ namespace MeteoControl {
                     float num = 0.5f;
                     while (CurSize > Min)
                     {
-                        Size size = TextRenderer.MeasureText(Obj.Text, new Font(Obj.Font.Name, CurSize));
+                        Font TmpFont = new Font(Obj.Font.Name, CurSize);
+                        Size size = TextRenderer.MeasureText(Obj.Text, TmpFont);
+                        TmpFont.Dispose();
                     // The text counts as fitting only when both its height and its width are
                     // within the label's client size.
                     if ((size.Height <= Obj.Height) && !(size.Width > Obj.Width)){
@@ -197,6 +199,8 @@ namespace MeteoControl {
                 // points. The fourth corner is implied by the parallelogram.
                 Points = (Point[])Utils.CopyArray(Points, new Point[3]);
                 Noudawp.DrawImage(Graph1, Points);
+                Noudawp.Dispose();
+                Graph1.Dispose();
                 return Graph2;
             }
         /// <summary>

@@ -115,8 +115,8 @@ namespace MeteoControl
               using (var client = new System.Net.WebClient())
               {
                     client.Headers.Add("user-agent", "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.2; .NET CLR 1.0.3705;)");
-                    // Spaces become plus signs; other characters in Adress are not encoded.
-                    var url = string.Format("{2}?format=json&limit=1&namedetails=1&q={0}&accept-language={1}",Adress.Replace(" ", "+"), Lang, My.MySettingsProperty.Settings.GeocodingUrl);
+                    // Adress is encoded as one query value, so & # ? in it stay part of the name.
+                    var url = string.Format("{2}?format=json&limit=1&namedetails=1&q={0}&accept-language={1}",Uri.EscapeDataString(Adress), Lang, My.MySettingsProperty.Settings.GeocodingUrl);
                     using (var stream = client.OpenRead(url))
                     {
                          using (var reader = new StreamReader(stream))
