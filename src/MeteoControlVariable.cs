@@ -71,14 +71,13 @@ namespace MeteoControl {
                     }
                 }
             }
-                catch(Exception exception1)
+                catch(Exception ex)
             {
                 // The ProjectData calls keep the Visual Basic Err object in step with the caught
                 // exception and then reset it. The only result the caller sees is false.
-                ProjectData.SetProjectError(exception1);
-                bool flag = false;
+                ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
-                return flag;
+                return false;
             }
             }
         /// <summary>
@@ -95,7 +94,6 @@ namespace MeteoControl {
                     // The text is set first, so the loop measures the string that will actually be
                     // shown.
                     Obj.Text = Texte;
-                    float num = 0.5f;
                     while (CurSize > Min)
                     {
                         Font TmpFont = new Font(Obj.Font.Name, CurSize);
@@ -106,7 +104,7 @@ namespace MeteoControl {
                     if ((size.Height <= Obj.Height) && !(size.Width > Obj.Width)){
                         break;
                     }
-                        CurSize = CurSize - num;
+                        CurSize = CurSize - 0.5f;
                     }
                     // When the loop ran out without finding a fit, the size may have stepped to
                     // Min or just below it. Min is used in that case, so the font is never smaller
@@ -118,9 +116,9 @@ namespace MeteoControl {
                         Obj.Font = new Font(Obj.Font.Name, Min);
                     }
                 }
-                catch(Exception exception1)
+                catch(Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
+                ProjectData.SetProjectError(ex);
                 Obj.Text = string.Empty;
                 Obj.Font = new Font(Obj.Font.Name, Min);
                 ProjectData.ClearProjectError();
@@ -131,75 +129,68 @@ namespace MeteoControl {
                 // The loop below works on a copy of the image, so the caller's Im1 is never
                 // changed.
                 Bitmap Graph1 = new Bitmap(Im1);
-                float widGraph1 = Graph1.Width;
-                float hautGraph1 = Graph1.Height;
                 // The four corners of the source image. The first three are upper-left,
                 // upper-right and lower-left, which is the order Graphics.DrawImage expects for a
                 // destination parallelogram.
-                Point[] Points = { new Point(0, 0), new Point((int)Math.Round(widGraph1), 0), new Point(0, (int)Math.Round(hautGraph1)), new Point((int)Math.Round(widGraph1), (int)Math.Round(hautGraph1)) };
-                float xprojo = widGraph1 / 2;
-                float yprojo = hautGraph1 / 2;
+                Point[] Points = { new Point(0, 0), new Point(Graph1.Width, 0), new Point(0, Graph1.Height), new Point(Graph1.Width, Graph1.Height) };
+                float centrex = Graph1.Width / 2f;
+                float centrey = Graph1.Height / 2f;
                 // Shift every corner so the image centre becomes the origin. The image then
                 // rotates about its middle rather than about its top-left corner.
-                for (long i = checked((long)0); i <= 3L; i = checked(i + 1))
+                for (int i = 0; i <= 3; i++)
                 {
-                        ref Point local = ref Points[checked((int)i)];
-                    local.X = checked((int)Math.Round((double)(local.X - xprojo)));
-                        ref Point local1 = ref Points[checked((int)i)];
-                    local1.Y = checked((int)Math.Round((double)(local1.Y - yprojo)));
+                    Points[i].X = checked((int)Math.Round(Points[i].X - centrex));
+                    Points[i].Y = checked((int)Math.Round(Points[i].Y - centrey));
                 }
-                // Converts degrees to radians. The angle goes through a string and back because of
-                // the VB conversion helpers; 90 becomes about 1.5708.
-                float themaths = (float)((float.Parse(Conversions.ToString(Angle)) * Math.PI) / 180);
-                float sinangl = (float)Math.Sin(themaths);
-                float cosangl = (float)Math.Cos(themaths);
+                // Converts degrees to radians; 90 becomes about 1.5708.
+                float radians = (float)((float)Angle * Math.PI / 180);
+                float sinangl = (float)Math.Sin(radians);
+                float cosangl = (float)Math.Cos(radians);
                 // This rotates each corner with x' = x·cos + y·sin and y' = −x·sin + y·cos. On
                 // screen, where y grows downward, a positive angle turns the image
                 // counter-clockwise. For example, with a 32×32 image at 90°, the corner (16,0)
                 // moves to (0,−16). Coordinates are rounded to whole pixels at every step, so
                 // small drift of one pixel is possible.
-                for (long i = checked((long)0); i <= 3L; i = checked(i + 1))
+                for (int i = 0; i <= 3; i++)
                 {
-                    float nour4x = Points[checked((int)i)].X;
-                    float nour4y = Points[checked((int)i)].Y;
-                    Points[checked((int)i)].X = checked((int)Math.Round((double)((nour4x * cosangl) + (nour4y * sinangl))));
-                    Points[checked((int)i)].Y = checked((int)Math.Round((double)(((-nour4x) * sinangl) + (nour4y * cosangl))));
+                    float pointx = Points[i].X;
+                    float pointy = Points[i].Y;
+                    Points[i].X = checked((int)Math.Round(pointx * cosangl + pointy * sinangl));
+                    Points[i].Y = checked((int)Math.Round(-pointx * sinangl + pointy * cosangl));
                 }
                 // Find the smallest X and Y among the rotated corners. Because the corners are
                 // centred on the origin, both minimums are zero or negative.
                 float minix = Points[0].X;
                     float miniy = Points[0].Y;
-                for (long i = checked((long)1); i <= 3L; i = checked(i + 1))
+                for (int i = 1; i <= 3; i++)
                 {
-                    if (minix > Points[checked((int)i)].X)
+                    if (minix > Points[i].X)
                     {
-                        minix = Points[checked((int)i)].X;
+                        minix = Points[i].X;
                     }
-                    if (miniy > Points[checked((int)i)].Y)
+                    if (miniy > Points[i].Y)
                     {
-                        miniy = Points[checked((int)i)].Y;
+                        miniy = Points[i].Y;
                     }
                 }
                 // Move the corners so the leftmost and topmost ones land on 0. The whole rotated
                 // image then fits in a bitmap that starts at (0,0).
-                for (long i = checked((long)0); i <= 3L; i = checked(i + 1))
+                for (int i = 0; i <= 3; i++)
                 {
-                        ref Point local2 = ref Points[checked((int)i)];
-                    local2.X = checked((int)Math.Round((double)(local2.X - minix)));
-                        ref Point local3 = ref Points[checked((int)i)];
-                    local3.Y = checked((int)Math.Round((double)(local3.Y - miniy)));
+                    Points[i].X = checked((int)Math.Round(Points[i].X - minix));
+                    Points[i].Y = checked((int)Math.Round(Points[i].Y - miniy));
                 }
                 // The bounding box is symmetric about the centre, so twice the negated minimum
                 // gives the full width and height. For a 32×32 image at 90° the minimums are −16,
                 // giving 32×32. At 45° they are about −23, giving about 46×46. At 0° the result is
                 // the original size.
-                Bitmap Graph2 = new Bitmap((int)Math.Round((double)(-2f * minix)), (int)Math.Round((double)(-2f * miniy)));
-                Graphics Noudawp = Graphics.FromImage(Graph2);
+                Bitmap Graph2 = new Bitmap((int)Math.Round(-2f * minix), (int)Math.Round(-2f * miniy));
+                Graphics Canvas = Graphics.FromImage(Graph2);
                 // Only the first three corners are kept, because DrawImage takes exactly three
                 // points. The fourth corner is implied by the parallelogram.
                 Points = (Point[])Utils.CopyArray(Points, new Point[3]);
-                Noudawp.DrawImage(Graph1, Points);
-                Noudawp.Dispose();
+                Canvas.DrawImage(Graph1, Points);
+                Canvas.Dispose();
                 Graph1.Dispose();
                 return Graph2;
             }
