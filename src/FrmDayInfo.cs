@@ -439,7 +439,7 @@ public partial class FrmDayInfo : Form
         /// </summary>
         private Image GetIcone(string Texte)
         {
-            if ((Texte ?? "") != (string.Empty ?? ""))
+            if ((Texte ?? "") != string.Empty)
             {
                 Texte = Texte.Trim();
                 Image Tmp;

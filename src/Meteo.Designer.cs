@@ -1236,14 +1236,14 @@ namespace MeteoControl
 
         private void Background_Meteo_DoWork(object sender, DoWorkEventArgs e)
         {
-            if ((MKey ?? "") != (string.Empty ?? ""))
+            if ((MKey ?? "") != string.Empty)
             {
                 if (!MCityAutoLocalisation)
                 {
-                    if ((MCityName ?? "") != (string.Empty ?? ""))
+                    if ((MCityName ?? "") != string.Empty)
                     {
                         string[] CityInfo = Strings.Split(ModGetData.GetLatLon(MCityName, MLangage), @";");
-                        if ((CityInfo[0] ?? "") != (string.Empty ?? ""))
+                        if ((CityInfo[0] ?? "") != string.Empty)
                         {
                             MCityLat = CityInfo[0];
                             MCityLon = CityInfo[1];
@@ -1256,10 +1256,10 @@ namespace MeteoControl
                             MEnableMeteo = false;
                         }
                     }
-                    else if ((MCityLat ?? "") != (string.Empty ?? "") && (MCityLon ?? "") != (string.Empty ?? ""))
+                    else if ((MCityLat ?? "") != string.Empty && (MCityLon ?? "") != string.Empty)
                     {
                         string[] CityInfo = Strings.Split(ModGetData.GetCity(MCityLat, MCityLon), @";");
-                        if ((CityInfo[0] ?? "") != (string.Empty ?? ""))
+                        if ((CityInfo[0] ?? "") != string.Empty)
                         {
                             MCityLat = CityInfo[0];
                             MCityLon = CityInfo[1];
@@ -1275,10 +1275,10 @@ namespace MeteoControl
                     else
                         MEnableMeteo = false;
                 }
-                else if ((MeteoControlVariable.NwTown ?? "") == (string.Empty ?? "") && (MCityName ?? "") == (string.Empty ?? ""))
+                else if ((MeteoControlVariable.NwTown ?? "") == string.Empty && (MCityName ?? "") == string.Empty)
                 {
                     string[] CityInfo = Strings.Split(ModGetData.GetCity(MCityLat, MCityLon), @";");
-                    if ((CityInfo[0] ?? "") != (string.Empty ?? ""))
+                    if ((CityInfo[0] ?? "") != string.Empty)
                     {
                         MCityName = CityInfo[2];
                         MeteoControlVariable.NwTown = CityInfo[2];
@@ -1335,7 +1335,7 @@ namespace MeteoControl
 
         private void Background_Meteo_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if ((MeteoControlVariable.NwTown ?? "") == (string.Empty ?? ""))
+            if ((MeteoControlVariable.NwTown ?? "") == string.Empty)
                 MeteoControlVariable.NwTown = MCityName;
             DateCheck = DateAndTime.Now;
             AffPicture();
@@ -1465,7 +1465,7 @@ namespace MeteoControl
 
         private void Meteo_Click(object sender, EventArgs e)
         {
-            if (MEnableViewDetail && MEnableMeteo && (MeteoControlVariable.NwIcone ?? "") != (string.Empty ?? "") && MeteoControlVariable.InfoView == false)
+            if (MEnableViewDetail && MEnableMeteo && (MeteoControlVariable.NwIcone ?? "") != string.Empty && MeteoControlVariable.InfoView == false)
             {
                 MyForm = new FrmDayInfo();
 
@@ -1565,7 +1565,7 @@ namespace MeteoControl
         {
             if (MEnableMeteo)
             {
-                if (MCityAutoLocalisation && (MCityLat ?? "") == (string.Empty ?? "") && (MCityLon ?? "") == (string.Empty ?? "") && TestGPS == false)
+                if (MCityAutoLocalisation && (MCityLat ?? "") == string.Empty && (MCityLon ?? "") == string.Empty && TestGPS == false)
                 {
                     TestGPS = true;
                     Watcher.Start();
@@ -1574,7 +1574,7 @@ namespace MeteoControl
 
                 if (DateTime.Compare(DateCheck.AddMinutes(MTimeInterval), DateAndTime.Now) < 0 && TestGPS == false && Background_Meteo.IsBusy == false)
                     Background_Meteo.RunWorkerAsync();
-                if (MCityAutoLocalisation == false && (MCityLat ?? "") == (string.Empty ?? "") && (MCityLon ?? "") == (string.Empty ?? "") && (MCityName ?? "") == (string.Empty ?? ""))
+                if (MCityAutoLocalisation == false && (MCityLat ?? "") == string.Empty && (MCityLon ?? "") == string.Empty && (MCityName ?? "") == string.Empty)
                     MEnableMeteo = false;
             }
             else
@@ -1614,7 +1614,7 @@ namespace MeteoControl
 
         private Image GetIcone(string Texte)
         {
-            if ((Texte ?? "") != (string.Empty ?? ""))
+            if ((Texte ?? "") != string.Empty)
             {
                 Texte = Texte.Trim();
 
