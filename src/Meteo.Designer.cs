@@ -80,7 +80,7 @@ namespace MeteoControl
 
         // Load Day Detail for SeveralDay View
 
-        private bool MDetailFive;
+        private bool MDetailSeveralDays;
 
         private MultiViews MNbDaysView;
 
@@ -150,7 +150,7 @@ namespace MeteoControl
             MLTemperatureMin = "Min Temperature";
             MLWindDirection = "Wind Direction";
             MLWindSpeed = "Wind Speed";
-            DateCheck = DateAndTime.Now.AddMinutes(0 - MTimeInterval);
+            DateCheck = DateAndTime.Now.AddMinutes(-MTimeInterval);
             MCityAutoLocalisation = true;
             MCityLat = string.Empty;
             MCityLon = string.Empty;
@@ -175,7 +175,7 @@ namespace MeteoControl
             PosTexte = 0;
             Watcher = new GeoCoordinateWatcher();
             TestGPS = false;
-            MDetailFive = false;
+            MDetailSeveralDays = false;
             MNbDaysView = MultiViews.Day5;
             MyForm = new FrmDayInfo
             {
@@ -405,7 +405,7 @@ namespace MeteoControl
                             TableLayoutPanel_OneDay.Dock = DockStyle.Fill;
                             TableLayoutPanel_OneDay.Visible = true;
                             Panel_MultiDays.Visible = false;
-                            NextText.Interval = checked((int)MViewDelais * 1000);
+                            NextText.Interval = checked(MViewDelais * 1000);
                             NextText.Enabled = true;
                             break;
                         }
@@ -497,7 +497,7 @@ namespace MeteoControl
             {
                 MViewDelais = value;
                 if (MView == TypeView.OneDay)
-                    NextText.Interval = checked((int)MViewDelais * 1000);
+                    NextText.Interval = checked(MViewDelais * 1000);
             }
         }
 
@@ -588,10 +588,10 @@ namespace MeteoControl
         [Description("Enable to view Detail")]
         public bool DetailSeveralDays
         {
-            get => MDetailFive;
+            get => MDetailSeveralDays;
             set
             {
-                MDetailFive = value;
+                MDetailSeveralDays = value;
                 AffPicture();
             }
         }
@@ -949,12 +949,12 @@ namespace MeteoControl
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Meteo_Click;
+                EventHandler value_Click = Meteo_Click;
                 if (_TableLayoutPanel_OneDay is not null)
-                    _TableLayoutPanel_OneDay.Click -= value2;
+                    _TableLayoutPanel_OneDay.Click -= value_Click;
                 _TableLayoutPanel_OneDay = value;
                 if (_TableLayoutPanel_OneDay is not null)
-                    _TableLayoutPanel_OneDay.Click += value2;
+                    _TableLayoutPanel_OneDay.Click += value_Click;
             }
         }
 
@@ -964,12 +964,12 @@ namespace MeteoControl
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Meteo_Click;
+                EventHandler value_Click = Meteo_Click;
                 if (_PictureBox_MeteoOne is not null)
-                    _PictureBox_MeteoOne.Click -= value2;
+                    _PictureBox_MeteoOne.Click -= value_Click;
                 _PictureBox_MeteoOne = value;
                 if (_PictureBox_MeteoOne is not null)
-                    _PictureBox_MeteoOne.Click += value2;
+                    _PictureBox_MeteoOne.Click += value_Click;
             }
         }
 
@@ -979,19 +979,19 @@ namespace MeteoControl
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value2 = Background_Meteo_DoWork;
-                RunWorkerCompletedEventHandler value3 = Background_Meteo_RunWorkerCompleted;
+                DoWorkEventHandler value_DoWork = Background_Meteo_DoWork;
+                RunWorkerCompletedEventHandler value_RunWorkerCompleted = Background_Meteo_RunWorkerCompleted;
                 if (_Background_Meteo is not null)
                 {
-                    _Background_Meteo.DoWork -= value2;
-                    _Background_Meteo.RunWorkerCompleted -= value3;
+                    _Background_Meteo.DoWork -= value_DoWork;
+                    _Background_Meteo.RunWorkerCompleted -= value_RunWorkerCompleted;
                 }
 
                 _Background_Meteo = value;
                 if (_Background_Meteo is not null)
                 {
-                    _Background_Meteo.DoWork += value2;
-                    _Background_Meteo.RunWorkerCompleted += value3;
+                    _Background_Meteo.DoWork += value_DoWork;
+                    _Background_Meteo.RunWorkerCompleted += value_RunWorkerCompleted;
                 }
             }
         }
@@ -1002,12 +1002,12 @@ namespace MeteoControl
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Timer_Meteo_Tick;
+                EventHandler value_Tick = Timer_Meteo_Tick;
                 if (_Timer_Meteo is not null)
-                    _Timer_Meteo.Tick -= value2;
+                    _Timer_Meteo.Tick -= value_Tick;
                 _Timer_Meteo = value;
                 if (_Timer_Meteo is not null)
-                    _Timer_Meteo.Tick += value2;
+                    _Timer_Meteo.Tick += value_Tick;
             }
         }
 
@@ -1017,12 +1017,12 @@ namespace MeteoControl
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Meteo_Click;
+                EventHandler value_Click = Meteo_Click;
                 if (_PictureBox_DayIco is not null)
-                    _PictureBox_DayIco.Click -= value2;
+                    _PictureBox_DayIco.Click -= value_Click;
                 _PictureBox_DayIco = value;
                 if (_PictureBox_DayIco is not null)
-                    _PictureBox_DayIco.Click += value2;
+                    _PictureBox_DayIco.Click += value_Click;
             }
         }
 
@@ -1032,12 +1032,12 @@ namespace MeteoControl
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = NextText_Tick;
+                EventHandler value_Tick = NextText_Tick;
                 if (_NextText is not null)
-                    _NextText.Tick -= value2;
+                    _NextText.Tick -= value_Tick;
                 _NextText = value;
                 if (_NextText is not null)
-                    _NextText.Tick += value2;
+                    _NextText.Tick += value_Tick;
             }
         }
 
@@ -1047,12 +1047,12 @@ namespace MeteoControl
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Meteo_Click;
+                EventHandler value_Click = Meteo_Click;
                 if (_Label_OneDay is not null)
-                    _Label_OneDay.Click -= value2;
+                    _Label_OneDay.Click -= value_Click;
                 _Label_OneDay = value;
                 if (_Label_OneDay is not null)
-                    _Label_OneDay.Click += value2;
+                    _Label_OneDay.Click += value_Click;
             }
         }
 
@@ -1069,12 +1069,12 @@ namespace MeteoControl
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Meteo_Click;
+                EventHandler value_Click = Meteo_Click;
                 if (_Panel_MultiDays is not null)
-                    _Panel_MultiDays.Click -= value2;
+                    _Panel_MultiDays.Click -= value_Click;
                 _Panel_MultiDays = value;
                 if (_Panel_MultiDays is not null)
-                    _Panel_MultiDays.Click += value2;
+                    _Panel_MultiDays.Click += value_Click;
             }
         }
 
@@ -1162,43 +1162,39 @@ namespace MeteoControl
                             Panel_MultiDays.Controls[0].Dispose();
                         Panel_MultiDays.Controls.Clear();
                         double nSize = (double)Panel_MultiDays.Width / (int)MNbDaysView;
-                        int loopTo = (int)MNbDaysView - 1;
-                        for (int i = 0; i <= loopTo; i++)
+                        for (int i = 0; i < (int)MNbDaysView; i++)
                         {
                             var nCtrl = new ControlDays();
+                            nCtrl.Top = 0;
+                            nCtrl.Left = checked((int)Math.Round(i * nSize));
+                            nCtrl.Width = checked((int)Math.Round(nSize - Delta_Vent));
+                            nCtrl.Height = Panel_MultiDays.Height - 2;
+                            nCtrl.Visible = true;
+                            nCtrl.Bousole = PictureBox_Vent.Image;
+                            nCtrl.MeteoDate = Strings.Format(MeteoControlVariable.CalculDate(ModGetData.PMeteo.daily[i].dt), "dddd d");
+                            nCtrl.MeteoTemp = Strings.Format(ModGetData.PMeteo.daily[i].temp.day, "###0.0") + "°";
+                            nCtrl.MeteoDetail = MDetailSeveralDays;
+                            nCtrl.MeteoWinSpeed = checked((int)Math.Round(ModGetData.PMeteo.daily[i].wind_speed * 3.6d));
+                            nCtrl.MeteoWindeg = ModGetData.PMeteo.daily[i].wind_deg;
+                            nCtrl.MeteoIcone = GetIcone(ModGetData.PMeteo.daily[i].weather[0].icon);
+                            nCtrl.ForeColor = ForeColor;
+                            nCtrl.BackColor = BackColor;
+                            switch (MShowPic)
                             {
-                                ref var withBlock = ref nCtrl;
-                                withBlock.Top = 0;
-                                withBlock.Left = checked((int)Math.Round(i * nSize));
-                                withBlock.Width = checked((int)Math.Round(nSize - Delta_Vent));
-                                withBlock.Height = Panel_MultiDays.Height - 2;
-                                withBlock.Visible = true;
-                                withBlock.Bousole = PictureBox_Vent.Image;
-                                withBlock.MeteoDate = Strings.Format(MeteoControlVariable.CalculDate(ModGetData.PMeteo.daily[i].dt), "dddd d");
-                                withBlock.MeteoTemp = Strings.Format(ModGetData.PMeteo.daily[i].temp.day, "###0.0") + "°";
-                                withBlock.MeteoDetail = MDetailFive;
-                                withBlock.MeteoWinSpeed = checked((int)Math.Round(ModGetData.PMeteo.daily[i].wind_speed * 3.6d));
-                                withBlock.MeteoWindeg = ModGetData.PMeteo.daily[i].wind_deg;
-                                withBlock.MeteoIcone = GetIcone(ModGetData.PMeteo.daily[i].weather[0].icon);
-                                withBlock.ForeColor = ForeColor;
-                                withBlock.BackColor = BackColor;
-                                switch (MShowPic)
-                                {
-                                    case TypeImage.Zoom:
-                                        {
-                                            withBlock.ShowPic = PictureBoxSizeMode.Zoom;
-                                            break;
-                                        }
+                                case TypeImage.Zoom:
+                                    {
+                                        nCtrl.ShowPic = PictureBoxSizeMode.Zoom;
+                                        break;
+                                    }
 
-                                    case TypeImage.Center:
-                                        {
-                                            withBlock.ShowPic = PictureBoxSizeMode.CenterImage;
-                                            break;
-                                        }
-                                }
-
-                                withBlock.Click += Meteo_Click;
+                                case TypeImage.Center:
+                                    {
+                                        nCtrl.ShowPic = PictureBoxSizeMode.CenterImage;
+                                        break;
+                                    }
                             }
+
+                            nCtrl.Click += Meteo_Click;
 
                             Panel_MultiDays.Controls.Add(nCtrl);
                         }
@@ -1231,7 +1227,7 @@ namespace MeteoControl
         private void MultiMeteo_Click(object sender, EventArgs e)
         {
             if (MEnableViewDetail)
-                Meteo_Click(RuntimeHelpers.GetObjectValue(sender), e);
+                Meteo_Click(sender, e);
         }
 
         private void Background_Meteo_DoWork(object sender, DoWorkEventArgs e)
@@ -1530,22 +1526,22 @@ namespace MeteoControl
                 {
                     case TypePosDetail.Left:
                         {
-                            MyForm.Top = checked((int)(MDeltaTop + Top + Height + 5L));
-                            MyForm.Left = checked((int)(MDeltaLeft + Left + Width - MyForm.Width));
+                            MyForm.Top = checked(MDeltaTop + Top + Height + 5);
+                            MyForm.Left = checked(MDeltaLeft + Left + Width - MyForm.Width);
                             break;
                         }
 
                     case TypePosDetail.Right:
                         {
-                            MyForm.Top = checked((int)(MDeltaTop + Top + Height + 5L));
-                            MyForm.Left = checked((int)(MDeltaLeft + Left));
+                            MyForm.Top = checked(MDeltaTop + Top + Height + 5);
+                            MyForm.Left = checked(MDeltaLeft + Left);
                             break;
                         }
 
                     case TypePosDetail.Center:
                         {
-                            MyForm.Top = checked((int)(MDeltaTop + Top + Height + 5L));
-                            MyForm.Left = checked((int)Math.Round((double)(MDeltaLeft + Left) + (double)Width / 2d - (MyForm.Left + (double)MyForm.Width) / 2d));
+                            MyForm.Top = checked(MDeltaTop + Top + Height + 5);
+                            MyForm.Left = checked((int)Math.Round(MDeltaLeft + Left + Width / 2d - (MyForm.Left + (double)MyForm.Width) / 2d));
                             break;
                         }
                 }
