@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -185,8 +184,7 @@ public partial class FrmDayInfo : Form
 
 		public int RoundPos { get; set; }
 
-		public
-	         FrmDayInfo() : base()
+		public FrmDayInfo() : base()
         {
             this.Click += new EventHandler(this.FrmDayInfo_Click);
             Load += new EventHandler(this.FrmDayInfo_Load);
@@ -240,36 +238,36 @@ public partial class FrmDayInfo : Form
             AffMeteo(0);
         }
 
-        private void AffMeteo(int MMPos)
+        private void AffMeteo(int Pos)
         {
             // The timer is stopped while the fields change and restarted only after its new
             // interval is set.
             Vent.Enabled = false;
             // Only the first weather entry of the hour is used, title-cased with the current
             // culture.
-            MeteoControlVariable.TextSizeLabel(Label_Description, 9.0f, CultureInfo.CurrentCulture.TextInfo.ToTitleCase(ModGetData.PMeteo.hourly[MMPos].weather[0].description), 3.0f);
-            MeteoControlVariable.TextSizeLabel(Label_Humid, 9.0f, Conversions.ToString(ModGetData.PMeteo.hourly[MMPos].humidity) + "%", 3.0f);
-            MeteoControlVariable.TextSizeLabel(Label_Press, 9.0f, Conversions.ToString(ModGetData.PMeteo.hourly[MMPos].pressure) + "hPa", 3.0f);
-            MeteoControlVariable.TextSizeLabel(Label_Temp, 9.0f, Conversions.ToString(ModGetData.PMeteo.hourly[MMPos].temp) + "°", 3.0f);
-            MeteoControlVariable.TextSizeLabel(Label_FeelLike, 9.0f, Conversions.ToString(ModGetData.PMeteo.hourly[MMPos].feels_like) + "°", 3.0f);
-            MeteoControlVariable.TextSizeLabel(Label_Cloud, 9.0f, Conversions.ToString(ModGetData.PMeteo.hourly[MMPos].clouds) + "%", 3.0f);
-            MeteoControlVariable.TextSizeLabel(Label_DewPoint, 9.0f, Conversions.ToString(ModGetData.PMeteo.hourly[MMPos].dew_point) + "°", 3.0f);
+            MeteoControlVariable.TextSizeLabel(Label_Description, 9.0f, CultureInfo.CurrentCulture.TextInfo.ToTitleCase(ModGetData.PMeteo.hourly[Pos].weather[0].description), 3.0f);
+            MeteoControlVariable.TextSizeLabel(Label_Humid, 9.0f, Conversions.ToString(ModGetData.PMeteo.hourly[Pos].humidity) + "%", 3.0f);
+            MeteoControlVariable.TextSizeLabel(Label_Press, 9.0f, Conversions.ToString(ModGetData.PMeteo.hourly[Pos].pressure) + "hPa", 3.0f);
+            MeteoControlVariable.TextSizeLabel(Label_Temp, 9.0f, Conversions.ToString(ModGetData.PMeteo.hourly[Pos].temp) + "°", 3.0f);
+            MeteoControlVariable.TextSizeLabel(Label_FeelLike, 9.0f, Conversions.ToString(ModGetData.PMeteo.hourly[Pos].feels_like) + "°", 3.0f);
+            MeteoControlVariable.TextSizeLabel(Label_Cloud, 9.0f, Conversions.ToString(ModGetData.PMeteo.hourly[Pos].clouds) + "%", 3.0f);
+            MeteoControlVariable.TextSizeLabel(Label_DewPoint, 9.0f, Conversions.ToString(ModGetData.PMeteo.hourly[Pos].dew_point) + "°", 3.0f);
             MeteoControlVariable.TextSizeLabel(Label_Town, 9.0f, MeteoControlVariable.NwTown, 3.0f);
             if (MMetric)
             {
                 // Metric multiplies by 3.6: for example, 5 becomes 18 km/h. Otherwise the raw
                 // speed is shown unconverted.
-                MeteoControlVariable.TextSizeLabel(Label_Wind, 9.0f, (ModGetData.PMeteo.hourly[MMPos].wind_speed * 3.6).ToString() + " Km/H", 3.0f);
+                MeteoControlVariable.TextSizeLabel(Label_Wind, 9.0f, (ModGetData.PMeteo.hourly[Pos].wind_speed * 3.6).ToString() + " Km/H", 3.0f);
             }
             else
             {
-                MeteoControlVariable.TextSizeLabel(Label_Wind, 9.0f, ModGetData.PMeteo.hourly[MMPos].wind_speed.ToString() + " m/H", 3.0f);
+                MeteoControlVariable.TextSizeLabel(Label_Wind, 9.0f, ModGetData.PMeteo.hourly[Pos].wind_speed.ToString() + " m/H", 3.0f);
             }
 
-            MeteoControlVariable.TextSizeLabel(Label_WinDeg, 9.0f, GetWindegre(ModGetData.PMeteo.hourly[MMPos].wind_deg), 3.0f);
-            MeteoControlVariable.TextSizeLabel(Label_Date, 9.0f, MeteoControlVariable.CalculDate(ModGetData.PMeteo.hourly[MMPos].dt).ToLongDateString() + " " + MeteoControlVariable.CalculDate(ModGetData.PMeteo.hourly[MMPos].dt).ToShortTimeString(), 3.0f);
-            PictureBox_Weather.Image = GetIcone(ModGetData.PMeteo.hourly[MMPos].weather[0].icon);
-            Sauve_Vent = ModGetData.PMeteo.hourly[MMPos].wind_deg;
+            MeteoControlVariable.TextSizeLabel(Label_WinDeg, 9.0f, GetWindegre(ModGetData.PMeteo.hourly[Pos].wind_deg), 3.0f);
+            MeteoControlVariable.TextSizeLabel(Label_Date, 9.0f, MeteoControlVariable.CalculDate(ModGetData.PMeteo.hourly[Pos].dt).ToLongDateString() + " " + MeteoControlVariable.CalculDate(ModGetData.PMeteo.hourly[Pos].dt).ToShortTimeString(), 3.0f);
+            PictureBox_Weather.Image = GetIcone(ModGetData.PMeteo.hourly[Pos].weather[0].icon);
+            Sauve_Vent = ModGetData.PMeteo.hourly[Pos].wind_deg;
             // The arrow's wobble speed follows wind speed: interval = 100 - rounded speed, floored
             // at 5 ms. For example, 10 m/s in metric is 36 km/h, giving 64 ms. 120 km/h gives -20,
             // which is raised to 5. A speed too large for an int throws OverflowException under
@@ -277,11 +275,11 @@ public partial class FrmDayInfo : Form
             int Fx = 100;
             if (!MMetric)
             {
-                Fx = checked(Fx - (int)Math.Round(ModGetData.PMeteo.hourly[MMPos].wind_speed));
+                Fx = checked(Fx - (int)Math.Round(ModGetData.PMeteo.hourly[Pos].wind_speed));
             }
             else
             {
-                Fx = checked(Fx - (int)Math.Round(ModGetData.PMeteo.hourly[MMPos].wind_speed * 3.6));
+                Fx = checked(Fx - (int)Math.Round(ModGetData.PMeteo.hourly[Pos].wind_speed * 3.6));
             }
 
             if (Fx < 5)
@@ -391,7 +389,7 @@ public partial class FrmDayInfo : Form
         private void Button_Plus_Click(object sender, System.EventArgs e)
         {
             // Tpos stays within 0..Count-1 of hourly, so AffMeteo never indexes past either end.
-            if (Tpos < checked(Enumerable.Count(ModGetData.PMeteo.hourly) - 1))
+            if (Tpos < checked(ModGetData.PMeteo.hourly.Count - 1))
             {
                 Tpos = checked(Tpos + 1);
                 AffMeteo(Tpos);
@@ -443,8 +441,7 @@ public partial class FrmDayInfo : Form
             {
                 Texte = Texte.Trim();
                 Image Tmp;
-                string argexpression = Texte.Substring(0, 2);
-                switch (argexpression)
+                switch (Texte.Substring(0, 2))
                 {
                     case "01":
                         {
