@@ -24,7 +24,7 @@ namespace MeteoControl
         {
             try
             {
-                using (var client2 = new WebClient())
+                using (var client = new WebClient())
                 {
                     // Imperial unless Metric is true; the value goes straight into the units query
                     // parameter.
@@ -36,7 +36,7 @@ namespace MeteoControl
 
                     // Minute-by-minute data is excluded, so only current, hourly and daily parts
                     // come back.
-                    var rawresponse = client2.DownloadData(
+                    var rawresponse = client.DownloadData(
                         My.MySettingsProperty.Settings.WeatherUrl + "?lat=" + Lat + "&lon=" + Lon + "&exclude=minutely" + "&lang=" + Lang + "&units=" + UnitMeasure + "&appid=" + Clef);
 
                     // Bytes are decoded explicitly as UTF-8 so accented names in the chosen
@@ -73,7 +73,7 @@ namespace MeteoControl
                     {
                         using (StreamReader sr = new StreamReader(stream))
                         {
-                            var data = JsonConvert.DeserializeObject<Dictionary<string, object>>(sr.ReadToEnd().ToString());
+                            var data = JsonConvert.DeserializeObject<Dictionary<string, object>>(sr.ReadToEnd());
                             var addr = JsonConvert.DeserializeObject<Dictionary<string, object>>(data["address"].ToString());
                             string resulta = string.Empty;
                             // Commune
@@ -112,7 +112,7 @@ namespace MeteoControl
         {
             try
             {
-              using (var client = new System.Net.WebClient())
+              using (var client = new WebClient())
               {
                     client.Headers.Add("user-agent", "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.2; .NET CLR 1.0.3705;)");
                     // Adress is encoded as one query value, so & # ? in it stay part of the name.
@@ -121,7 +121,7 @@ namespace MeteoControl
                     {
                          using (var reader = new StreamReader(stream))
                          {
-                                 string response = reader.ReadToEnd().ToString();
+                                 string response = reader.ReadToEnd();
                                  LatLon = JsonConvert.DeserializeObject<List<FindLatLon>>(response);
                                  Console.WriteLine(response);
                          }
