@@ -416,12 +416,12 @@ public partial class FrmDayInfo : Form
             Image OldVent = PictureBox_Vent1.Image;
             PictureBox_Vent1.Image = MeteoControlVariable.Rotation_Vent(PictureBox_Vent.Image, Sauve_Vent + Pos_Vent);
             OldVent?.Dispose();
-            if (Pos_Vent > 5)
+            if (Pos_Vent > Delta_Vent)
             {
                 Add_Vent = -1;
             }
 
-            if (Pos_Vent < -5)
+            if (Pos_Vent < -Delta_Vent)
             {
                 Add_Vent = 1;
             }
