@@ -1568,7 +1568,7 @@ namespace MeteoControl
                     Watcher.StatusChanged += Watcher_StatusChanged;
                 }
 
-                if (DateTime.Compare(DateCheck.AddMinutes(MTimeInterval), DateAndTime.Now) < 0 && TestGPS == false && Background_Meteo.IsBusy == false)
+                if (DateCheck.AddMinutes(MTimeInterval) < DateAndTime.Now && TestGPS == false && Background_Meteo.IsBusy == false)
                     Background_Meteo.RunWorkerAsync();
                 if (MCityAutoLocalisation == false && (MCityLat ?? "") == string.Empty && (MCityLon ?? "") == string.Empty && (MCityName ?? "") == string.Empty)
                     MEnableMeteo = false;
